@@ -1,0 +1,8 @@
+#pragma warning disable 1591
+
+namespace InventorApprentice
+{
+  public enum ObjectTypeEnum
+  {
+  }
+}
