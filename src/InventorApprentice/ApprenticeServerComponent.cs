@@ -12,6 +12,8 @@ namespace InventorApprentice
 
 #region Methods
 
+	// Methods:
+
 	  [System.Runtime.InteropServices.DispId(50341122)]
 	  [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall,
 			 MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]

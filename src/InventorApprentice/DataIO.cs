@@ -11,6 +11,8 @@ namespace InventorApprentice
 
 #region Methods
 
+	// Methods:
+
 	  [System.Runtime.InteropServices.DispId(6401)]
 	  [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall,
 			 MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]

@@ -11,6 +11,8 @@ namespace InventorApprentice
 
 #region Properties
 
+	// Properties:
+
 	  [System.Runtime.InteropServices.DispId(0)]
 	  InventorApprentice.Sheet this[object Index]
 	  {

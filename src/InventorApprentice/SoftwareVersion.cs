@@ -11,6 +11,8 @@ namespace InventorApprentice
 
 #region Properties
 
+	// Properties:
+
 	  [System.Runtime.InteropServices.DispId(50345729)]
 	  int Major
 	  {
